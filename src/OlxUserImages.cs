@@ -1,0 +1,33 @@
+/*
+ * Describes one profile image by its id, an external id, its height and the url where it can be
+ * fetched.
+ */
+namespace Obsalin
+{
+    public class OlxUserImages
+    {
+        public string external_id
+        {
+            get;
+            set;
+        }
+
+        public int height
+        {
+            get;
+            set;
+        }
+
+        public long id
+        {
+            get;
+            set;
+        }
+
+        public string url
+        {
+            get;
+            set;
+        }
+    }
+}
