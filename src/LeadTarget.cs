@@ -1,0 +1,10 @@
+/*
+ * One target that a session is to visit: a session keeps them in Targets. The first commit names
+ * the class only; no caller uses a member of it yet.
+ */
+namespace Obsalin.Desktop
+{
+    public class LeadTarget
+    {
+    }
+}

@@ -1,0 +1,10 @@
+/*
+ * One entry of a session's log: a session keeps them in Logs. The first commit names the class
+ * only; no caller uses a member of it yet.
+ */
+namespace Obsalin.Desktop
+{
+    public class Log
+    {
+    }
+}
