@@ -7,29 +7,29 @@ namespace Obsalin
     public class AppSettings
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ap;
+        private string _phoneFormat;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string aq;
+        private string _filterPhoneInitial;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ar;
+        private string _username;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string at;
+        private string _password;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool au;
+        private bool _isSaveOnlyHasPhone;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int av;
+        private int _intervalListMin;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int aw;
+        private int _intervalListMax;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ax;
+        private int _intervalNextPageMin;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ay;
+        private int _intervalNextPageMax;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int az;
+        private int _intervalDetailMin;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ba;
+        private int _intervalDetailMax;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string bb;
+        private string _filterUrls;
 
         public AppSettings()
         {
@@ -49,74 +49,74 @@ namespace Obsalin
 
         public string PhoneFormat
         {
-            get => this.ap;
-            set => this.ap = value;
+            get => this._phoneFormat;
+            set => this._phoneFormat = value;
         }
 
         public string FilterPhoneInitial
         {
-            get => this.aq;
-            set => this.aq = value;
+            get => this._filterPhoneInitial;
+            set => this._filterPhoneInitial = value;
         }
 
         public string Username
         {
-            get => this.ar;
-            set => this.ar = value;
+            get => this._username;
+            set => this._username = value;
         }
 
         public string Password
         {
-            get => this.at;
-            set => this.at = value;
+            get => this._password;
+            set => this._password = value;
         }
 
         public bool IsSaveOnlyHasPhone
         {
-            get => this.au;
-            set => this.au = value;
+            get => this._isSaveOnlyHasPhone;
+            set => this._isSaveOnlyHasPhone = value;
         }
 
         public int IntervalListMin
         {
-            get => this.av;
-            set => this.av = value;
+            get => this._intervalListMin;
+            set => this._intervalListMin = value;
         }
 
         public int IntervalListMax
         {
-            get => this.aw;
-            set => this.aw = value;
+            get => this._intervalListMax;
+            set => this._intervalListMax = value;
         }
 
         public int IntervalNextPageMin
         {
-            get => this.ax;
-            set => this.ax = value;
+            get => this._intervalNextPageMin;
+            set => this._intervalNextPageMin = value;
         }
 
         public int IntervalNextPageMax
         {
-            get => this.ay;
-            set => this.ay = value;
+            get => this._intervalNextPageMax;
+            set => this._intervalNextPageMax = value;
         }
 
         public int IntervalDetailMin
         {
-            get => this.az;
-            set => this.az = value;
+            get => this._intervalDetailMin;
+            set => this._intervalDetailMin = value;
         }
 
         public int IntervalDetailMax
         {
-            get => this.ba;
-            set => this.ba = value;
+            get => this._intervalDetailMax;
+            set => this._intervalDetailMax = value;
         }
 
         public string FilterUrls
         {
-            get => this.bb;
-            set => this.bb = value;
+            get => this._filterUrls;
+            set => this._filterUrls = value;
         }
     }
 
