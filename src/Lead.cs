@@ -1,6 +1,5 @@
 /*
- * One collected lead: a session keeps them in Results. The first commit names the class only; no
- * caller uses a member of it yet.
+ * One collected lead: a session keeps them in Results. No caller uses a member of it yet.
  */
 namespace Obsalin.Desktop
 {

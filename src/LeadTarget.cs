@@ -1,6 +1,6 @@
 /*
- * One target that a session is to visit: a session keeps them in Targets. The first commit names
- * the class only; no caller uses a member of it yet.
+ * One target that a session is to visit: a session keeps them in Targets. No caller uses a member
+ * of it yet.
  */
 namespace Obsalin.Desktop
 {

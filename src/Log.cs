@@ -1,6 +1,5 @@
 /*
- * One entry of a session's log: a session keeps them in Logs. The first commit names the class
- * only; no caller uses a member of it yet.
+ * One entry of a session's log: a session keeps them in Logs. No caller uses a member of it yet.
  */
 namespace Obsalin.Desktop
 {
